@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace BrameBex.Revit.FramingExtensions4D.Classes.Library.View;
+
+public partial class MultiSelectWithNewDelete : UserControl
+{
+
+    public MultiSelectWithNewDelete()
+    {
+        // InitializeComponent builds the XAML-defined content; without it the control stays empty.
+        InitializeComponent();
+    }
+}

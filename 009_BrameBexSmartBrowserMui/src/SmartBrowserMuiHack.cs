@@ -1,0 +1,7 @@
+using System.Xaml;
+
+namespace BrameBex.SmartBrowser.Mui;
+
+public class SmartBrowserMuiHack
+{
+}

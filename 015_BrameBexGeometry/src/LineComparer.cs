@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace BrameBex.Geometry
+{
+    public class LineComparer : IEqualityComparer<Line>
+    {
+        public bool Equals(Line x, Line y)
+        {
+            return LineUtils.AreLinesEqual(x, y);
+        }
+
+        public int GetHashCode(Line obj)
+        {
+            try
+            {
+                // Hash depends on end point order and their text form, so equal lines need
+                // identical text.
+                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+            }
+            catch { }
+
+            return obj.GetHashCode();
+        }
+    }
+}
