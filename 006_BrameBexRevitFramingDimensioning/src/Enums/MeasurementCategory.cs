@@ -1,0 +1,7 @@
+namespace BrameBex.Revit.FramingDimensioning.BusinessLogic.Enums;
+
+public enum MeasurementCategory
+{
+    Normal,
+    Sloped
+}
