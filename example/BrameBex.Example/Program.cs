@@ -34,6 +34,8 @@ Console.WriteLine($"006 directions among {lines.Length} lines: {directions}; mea
 
 Console.WriteLine($"009 text: {BrameBex.SmartBrowser.Mui.SmartBrowserMui.GetString("labelExample", "Smart browser")}");
 
+Console.WriteLine($"008 translated caption: {new BrameBex.Wpf.Controls.Converters.TranslateExtension("labelExample", "Framing") { Postfix = ":", ToUpper = true }.ProvideValue(null)}");
+
 var data = new InsertedElementData();
 data.AddItem(wall, inserted);
 data.Delete(inserted);

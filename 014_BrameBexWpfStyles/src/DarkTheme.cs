@@ -1,0 +1,8 @@
+namespace BrameBex.Wpf.Styles;
+
+/// <summary>
+/// The resources of the dark theme.
+/// </summary>
+public class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,8 @@
+namespace BrameBex.Wpf.Styles;
+
+/// <summary>
+/// The resources of one theme.
+/// </summary>
+public interface IThemeResources
+{
+}

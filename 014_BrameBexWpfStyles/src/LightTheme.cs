@@ -1,0 +1,8 @@
+namespace BrameBex.Wpf.Styles;
+
+/// <summary>
+/// The resources of the light theme.
+/// </summary>
+public class LightTheme : IThemeResources
+{
+}

@@ -1,0 +1,7 @@
+namespace BrameBex.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}
