@@ -1,4 +1,4 @@
-using Tallenex.Mui;
+using Ac.Mui;
 using BrameBex.CommonControls.UI;
 using BrameBex.CommonControls.UI.DisplayModel;
 using BrameBex.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
