@@ -1,7 +1,6 @@
 using Ac.Mui;
 using BrameBex.Revit.FramingExtensions4D.Forms.PartConfiguration.VM;
 using BrameBex.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
-using BrameBex.Revit.FramingExtensions4D.Utilities;
 using BrameBex.Wpf;
 using System.Text;
 

@@ -1,5 +1,4 @@
 using BrameBex.CommonControls.UI.TreeConfiguration.Classes;
-using BrameBex.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using BrameBex.Wpf.Extensions.EventsHandlers.WeakAction;
 using System.Windows.Input;
 using System.Xml.Serialization;
