@@ -8,6 +8,7 @@ using BrameBex.Revit.Extentions.Calculate.Heating;
 using BrameBex.Revit.Extentions.Common.Controls;
 using BrameBex.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality;
 using BrameBex.Revit.FramingDimensioning.BusinessLogic.Measure;
+using BrameBex.Revit.FramingExtensions4D.Classes.CNC.ExportConfig;
 
 // A small document on the host API's stand-in: two walls, a radiator type and an inserted element.
 var doc = new Document { Title = "Example" };
@@ -35,6 +36,8 @@ Console.WriteLine($"006 directions among {lines.Length} lines: {directions}; mea
 Console.WriteLine($"009 text: {BrameBex.SmartBrowser.Mui.SmartBrowserMui.GetString("labelExample", "Smart browser")}");
 
 Console.WriteLine($"008 translated caption: {new BrameBex.Wpf.Controls.Converters.TranslateExtension("labelExample", "Framing") { Postfix = ":", ToUpper = true }.ProvideValue(null)}");
+
+Console.WriteLine($"007 CNC trim caption: {SidingTrimmingType.OpeningTopEdge_Nr1.GetCaption()}, position {SidingTrimmingType.OpeningTopEdge_Nr1.GetPosition()}");
 
 var data = new InsertedElementData();
 data.AddItem(wall, inserted);

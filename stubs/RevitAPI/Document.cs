@@ -4,16 +4,23 @@ namespace Autodesk.Revit.DB;
 public class Document
 {
     private readonly List<Element> _elements = [];
+    private long _lastId;
 
     public string Title { get; set; } = "";
 
     internal ElementId Add(Element element)
     {
         _elements.Add(element);
-        return new ElementId(_elements.Count);
+        return new ElementId(++_lastId);
     }
 
     public Element GetElement(ElementId id) => _elements.FirstOrDefault(e => e.Id == id);
+
+    public ICollection<ElementId> Delete(ElementId id)
+    {
+        _elements.RemoveAll(e => e.Id == id);
+        return [id];
+    }
 
     internal IEnumerable<Element> Elements => _elements;
 }

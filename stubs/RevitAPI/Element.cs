@@ -31,11 +31,26 @@ public class Element
     public ElementId Id { get; }
     public string UniqueId { get; } = Guid.NewGuid().ToString();
     public virtual string Name { get; set; } = "";
+
+    private readonly Dictionary<string, Parameter> _parameters = [];
+
+    public Parameter LookupParameter(string name) => _parameters.TryGetValue(name, out var p) ? p : null;
+
+    /// <summary>Gives the element a parameter; the stand-in's way to make test elements.</summary>
+    public Parameter AddParameter(string name, double value) => _parameters[name] = new Parameter(value);
+}
+
+public class Parameter(double value)
+{
+    public double AsDouble() => value;
 }
 
 public class ElementType(Document document) : Element(document) { }
 
-public class FamilySymbol(Document document) : ElementType(document) { }
+public class FamilySymbol(Document document) : ElementType(document)
+{
+    public string FamilyName { get; set; } = "";
+}
 
 public class FamilyInstance(Document document, FamilySymbol symbol = null) : Element(document)
 {

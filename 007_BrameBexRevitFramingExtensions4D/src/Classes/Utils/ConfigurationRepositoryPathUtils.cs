@@ -4,7 +4,6 @@ using System.IO;
 using BrameBex.CommonControls.UI.RepositoriesUI.RepositoryPath.View;
 using BrameBex.Utilities;
 using BrameBex.CommonControls.Services;
-using BrameBex.Common.DTO;
 
 using Ac.Mui;
 

@@ -1,11 +1,6 @@
-using BrameBex.Wpf.Extensions.Utilities;
 using System.Windows;
 using BrameBex.Revit.FramingExtensions4D.Classes.Utils;
-using BrameBex.Revit.FramingExtensions4D.ViewModels;
-using BrameBex.Revit.UnitUtilities;
-using BrameBex.Wpf.Controls.KeyedDataGridComboBox;
 using Prism.Mvvm;
-using System.ComponentModel.DataAnnotations;
 
 namespace BrameBex.Revit.FramingExtensions4D.Classes.CNC.ExportConfig
 {

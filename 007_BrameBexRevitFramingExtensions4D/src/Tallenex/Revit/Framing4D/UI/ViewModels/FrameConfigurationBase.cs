@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using BrameBex.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
 using Autodesk.Revit.DB.Structure;
-using Tallenex.Mui;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using BrameBex.Revit.FramingExtensions4D.Classes.Utils;

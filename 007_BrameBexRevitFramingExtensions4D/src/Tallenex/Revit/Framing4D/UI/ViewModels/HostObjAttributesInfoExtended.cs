@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
 using Autodesk.Revit.DB;
-using BrameBex.Revit.UnitUtilities.Extensions.UnitExtensions;
-using BrameBex.Revit.UnitUtilities.Extensions.MissingUnitExtensions;
 using BrameBex.Revit.FramingExtensions4D.FrameHost.HostObjAttributes;
 
 namespace Tallenex.Revit.Framing4D.UI.ViewModels

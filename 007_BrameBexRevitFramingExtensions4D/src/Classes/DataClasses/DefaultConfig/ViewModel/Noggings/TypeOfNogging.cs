@@ -1,0 +1,6 @@
+namespace BrameBex.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Noggings;
+
+public enum TypeOfNogging
+{
+    Standard
+}

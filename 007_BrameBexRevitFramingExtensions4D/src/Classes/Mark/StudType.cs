@@ -1,0 +1,7 @@
+namespace BrameBex.Revit.FramingExtensions4D.Classes.Mark;
+
+public enum StudType
+{
+    INVALID,
+    StandardKingStuds
+}

@@ -1,0 +1,24 @@
+using Autodesk.Revit.DB.Structure;
+
+namespace BrameBex.Revit.FramingExtensions4D;
+
+/// <summary>
+/// State of the running tool, shared by its windows and commands.
+/// </summary>
+public static class GLOBAL_STATE
+{
+    /// <summary>
+    /// The material the running tool frames with.
+    /// </summary>
+    public static StructuralMaterialType ToolMaterial { get; set; } = StructuralMaterialType.Wood;
+
+    /// <summary>
+    /// Name of the folder of settings that all tools share.
+    /// </summary>
+    public static string CommonSettingFolderName { get; set; } = "Common Settings";
+
+    public static bool IsSteelTool()
+    {
+        return ToolMaterial == StructuralMaterialType.Steel;
+    }
+}
