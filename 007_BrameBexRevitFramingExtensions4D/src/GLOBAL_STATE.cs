@@ -17,6 +17,11 @@ public static class GLOBAL_STATE
     /// </summary>
     public static string CommonSettingFolderName { get; set; } = "Common Settings";
 
+    /// <summary>
+    /// The kind of host the running tool frames.
+    /// </summary>
+    public static FRAME_HOST_TYPE FRAME_HOST_TYPE { get; set; } = FRAME_HOST_TYPE.WALL;
+
     public static bool IsSteelTool()
     {
         return ToolMaterial == StructuralMaterialType.Steel;
