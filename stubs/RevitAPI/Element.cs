@@ -18,7 +18,7 @@ public class ElementId : IEquatable<ElementId>
     public override string ToString() => Value.ToString();
 }
 
-public class Element
+public partial class Element
 {
     /// <summary>Makes an element and adds it to the document, which gives it its id.</summary>
     public Element(Document document)
@@ -35,7 +35,7 @@ public class Element
 
 public class ElementType(Document document) : Element(document) { }
 
-public class FamilySymbol(Document document) : ElementType(document) { }
+public partial class FamilySymbol(Document document) : ElementType(document) { }
 
 public class FamilyInstance(Document document, FamilySymbol symbol = null) : Element(document)
 {

@@ -84,6 +84,11 @@ public class TranslateExtension : MarkupExtension
     }
 
     /// <summary>
+    /// Gets or sets the prefix that a subclass puts before the translated value.
+    /// </summary>
+    public string Prefix { get; set; }
+
+    /// <summary>
     /// Gets or sets a value indicating whether the translated string should be uppercased.
     /// <para>Получает или задаёт, следует ли переводить строку в верхний регистр.</para>
     /// </summary>
