@@ -1,4 +1,5 @@
 using System;
+using BrameBex.Wpf.Controls.Converters;
 
 namespace BrameBex.Revit.FramingExtensions4D.Forms.Converters
 {

@@ -4,8 +4,6 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Model {
 
     using Autodesk.Revit.DB;
 
-    using Rectangle = Autodesk.Revit.DB.Rectangle;
-
     public class SmartDetailHost {
         public ElementOrLinkedElement Host;
         public IHInfo HostInfo;

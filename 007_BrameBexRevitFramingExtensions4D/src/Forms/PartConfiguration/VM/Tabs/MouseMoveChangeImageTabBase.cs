@@ -29,6 +29,12 @@ public class MouseMoveChangeImageTabBase : TreeViewTabProviderWithAddRemove
     {
     }
 
+    public MouseMoveChangeImageTabBase(WeakAction<TreeViewTabProviderWithAddRemove> addTabAction,
+        WeakAction<TreeViewTabProviderWithAddRemove> removeTabAction, WeakFunc<bool> canAddTab, WeakFunc<bool> canRemoveTab)
+        : base(addTabAction, removeTabAction, canAddTab, canRemoveTab)
+    {
+    }
+
     /// <summary>
     /// Resets both previews to the unsuffixed images, for example "&lt;base&gt;" +
     /// "CNC_Nailing_Tab1_2D.png".

@@ -1,5 +1,6 @@
 using BrameBex.CommonControls.UI.TreeConfiguration.Classes;
 using BrameBex.Revit.FramingExtensions4D.Classes.Utils;
+using BrameBex.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 using BrameBex.Wpf.Extensions.EventsHandlers.WeakAction;
 using System;
 using System.Runtime.InteropServices;

@@ -1,0 +1,8 @@
+namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Controllers
+{
+    public enum SmartDetailsToolType
+    {
+        SmartDetails,
+        MepHangers
+    }
+}

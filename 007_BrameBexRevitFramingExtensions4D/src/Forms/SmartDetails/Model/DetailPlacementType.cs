@@ -1,0 +1,9 @@
+namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Model
+{
+    public enum DetailPlacementType
+    {
+        Undefined,
+        PointBased,
+        LineBased
+    }
+}

@@ -1,0 +1,7 @@
+namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
+{
+    public enum SmartDetailsConfigurationType
+    {
+        Details
+    }
+}
