@@ -1,0 +1,127 @@
+using Autodesk.Revit.DB;
+using BrameBex.ElementExtentions.StorageClasses;
+using BrameBex.Revit.FramingExtensions4D.Forms.Converters;
+using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Controllers;
+using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Model;
+using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Model.Configurations;
+using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.SelectionFilters;
+using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs;
+using BrameBex.Revit.FramingExtensions4D.UpdateInfoGeometryAppElements;
+using Xunit;
+
+namespace BrameBex.Tests.FramingExtensions4D;
+
+public class SmartDetailsTests
+{
+    private static Element Elem(Document doc, BuiltInCategory? category) =>
+        new(doc) { Category = category == null ? null : new Category(category.Value) };
+
+    private static FamilySymbol Symbol(Document doc, BuiltInCategory category, FamilyPlacementType placement, PartType part = PartType.Undefined) =>
+        new(doc) { Category = new Category(category), Family = new Family(doc) { FamilyPlacementType = placement, PartType = part } };
+
+    [Fact]
+    public void ConfigurationGroupItem_NotAssignedIsInvalid_EqualityAndHashFollowTheId()
+    {
+        var notAssigned = ConfigurationGroupItem.GetNotAssignedItem();
+        Assert.Equal("-1", notAssigned.Id);
+        Assert.Equal("Not assigned", notAssigned.Name);
+        Assert.False(notAssigned.IsValidConfigurationGroup());
+        Assert.True(new ConfigurationGroupItem("3", "Walls").IsValidConfigurationGroup());
+
+        var a = new ConfigurationGroupItem("3", "Walls");
+        Assert.Equal(a, new ConfigurationGroupItem("3", "Floors"));
+        Assert.Equal(a.GetHashCode(), new ConfigurationGroupItem("3", "Floors").GetHashCode());
+        Assert.NotEqual(a, new ConfigurationGroupItem("4", "Walls"));
+        Assert.False(a.Equals("3"));
+    }
+
+    [Fact]
+    public void SmartDetailHost_ComparesIds_AndRefreshReadsBackWhatWasPersisted()
+    {
+        var doc = new Document();
+        var element = Elem(doc, BuiltInCategory.OST_Walls);
+        var info = new IHInfo { HostInfo = { UId = element.UniqueId } };
+        var host = new SmartDetailHost(new ElementOrLinkedElement(element), info, doc);
+        Assert.True(host.IsHostInfoIdEqualToHostElementId());
+        Assert.True(new SmartDetailHost(null, null, doc).IsHostInfoIdEqualToHostElementId());
+
+        host.Persist();
+        info.HostInfo.UId = "changed";
+        Assert.False(host.IsHostInfoIdEqualToHostElementId());
+        host.Refresh();
+        Assert.NotSame(info, host.HostInfo);
+        Assert.True(host.IsHostInfoIdEqualToHostElementId());
+    }
+
+    [Fact]
+    public void Refresh_OfAHostKeepingNoInfo_GivesNull()
+    {
+        var doc = new Document();
+        var host = new SmartDetailHost(new ElementOrLinkedElement(new Element(doc)), new IHInfo(), doc);
+        host.Refresh();
+        Assert.Null(host.HostInfo);
+    }
+
+    [Fact]
+    public void GetDetailRuleInHost_ByRuleId_ByTheDetailsUniqueId_ElseNull()
+    {
+        var doc = new Document();
+        var detail = new Element(doc);
+        var first = new InsertedRulesList { RuleInsatnceGUID = "r1" };
+        var second = new InsertedRulesList { RuleInsatnceGUID = "r2", InsertedDetailsUIds = { detail.UniqueId } };
+        var group = new InsertedSmartDetailsByConfig { InsertedElementsToHost = { first, second } };
+
+        Assert.Same(first, new InsertedDetailAndHost(new IEInfo { RuleInsatnceGUID = "r1" }, null, group, detail, null).GetDetailRuleInHost());
+        Assert.Same(second, new InsertedDetailAndHost(null, null, group, detail, null).GetDetailRuleInHost());
+        Assert.Null(new InsertedDetailAndHost(new IEInfo { RuleInsatnceGUID = "r3" }, null, group, detail, null).GetDetailRuleInHost());
+        Assert.Null(new InsertedDetailAndHost(null, null, null, detail, null).GetDetailRuleInHost());
+        Assert.Null(new InsertedDetailAndHost(null, null, group, new Element(null), null).GetDetailRuleInHost());
+    }
+
+    [Theory]
+    [InlineData(BuiltInCategory.OST_StructuralFraming, true)]
+    [InlineData(BuiltInCategory.OST_PipeCurves, true)]
+    [InlineData(BuiltInCategory.OST_GenericModel, false)]
+    [InlineData(null, false)]
+    public void AvailableHostsFilter_AllowsSupportedCategoriesOnly(BuiltInCategory? category, bool allowed)
+    {
+        var element = Elem(new Document(), category);
+        var filter = new AvailableHostsFilter();
+        Assert.Equal(allowed, filter.AllowElement(element));
+        Assert.False(filter.AllowReference(new Reference(element), XYZ.Zero));
+    }
+
+    [Fact]
+    public void CacheController_GivesTheTypesOrTheInstancesOfTheCategories()
+    {
+        var doc = new Document();
+        var pipeType = Symbol(doc, BuiltInCategory.OST_PipeFitting, FamilyPlacementType.OneLevelBased);
+        var ductType = Symbol(doc, BuiltInCategory.OST_DuctFitting, FamilyPlacementType.OneLevelBased);
+        var pipe = Elem(doc, BuiltInCategory.OST_PipeFitting);
+        Elem(doc, null);
+
+        var types = SmartDetailsCacheController.GetNonFilteredElementsByCategory(doc, SelectCategory.PipeFitting.ToBuiltinCategories(), true);
+        Assert.Equal(new Element[] { pipeType }, types.Select(t => t.Elem));
+        var instances = SmartDetailsCacheController.GetNonFilteredElementsByCategory(doc, [BuiltInCategory.OST_PipeFitting, BuiltInCategory.OST_DuctFitting], false);
+        Assert.Equal(new Element[] { pipe }, instances.Select(t => t.Elem));
+    }
+
+    [Fact]
+    public void FittingRules_CategoriesAndPartTypes()
+    {
+        Assert.True(SelectCategory.DuctFitting.IsFitting());
+        Assert.False(SelectCategory.FabricationDuctwork.IsFitting());
+        Assert.True(SmartDetailSupportedCategories.IsValidFittingPartType(PartType.Union));
+        Assert.False(SmartDetailSupportedCategories.IsValidFittingPartType(PartType.Elbow));
+        Assert.Equal(PartType.Cap, BrameBex.ElementUtils.PartTypeUtils.GetPartType(Symbol(new Document(), BuiltInCategory.OST_PipeFitting, FamilyPlacementType.OneLevelBased, PartType.Cap)));
+        Assert.Equal(PartType.Undefined, BrameBex.ElementUtils.PartTypeUtils.GetPartType(new FamilySymbol(null)));
+    }
+
+    [Fact]
+    public void TranslationExtension_PutsPrefixAndPostfixAroundTheTextOrItsDefault()
+    {
+        var withDefault = new SmartDetailsAndMepTranslationExtension("labelMissing", "Hanger") { Prefix = "- ", Postfix = ":" };
+        Assert.Equal("- Hanger:", withDefault.ProvideValue(null));
+        Assert.Equal("labelMissing", new SmartDetailsAndMepTranslationExtension { Key = "labelMissing" }.ProvideValue(null));
+    }
+}
