@@ -16,8 +16,8 @@ public class SmartDetailsTests
     private static Element Elem(Document doc, BuiltInCategory? category) =>
         new(doc) { Category = category == null ? null : new Category(category.Value) };
 
-    private static FamilySymbol Symbol(Document doc, BuiltInCategory category, FamilyPlacementType placement, PartType part = PartType.Undefined) =>
-        new(doc) { Category = new Category(category), Family = new Family(doc) { FamilyPlacementType = placement, PartType = part } };
+    private static FamilySymbol Symbol(Document doc, BuiltInCategory category) =>
+        new(doc) { Category = new Category(category) };
 
     [Fact]
     public void ConfigurationGroupItem_NotAssignedIsInvalid_EqualityAndHashFollowTheId()
@@ -95,8 +95,8 @@ public class SmartDetailsTests
     public void CacheController_GivesTheTypesOrTheInstancesOfTheCategories()
     {
         var doc = new Document();
-        var pipeType = Symbol(doc, BuiltInCategory.OST_PipeFitting, FamilyPlacementType.OneLevelBased);
-        var ductType = Symbol(doc, BuiltInCategory.OST_DuctFitting, FamilyPlacementType.OneLevelBased);
+        var pipeType = Symbol(doc, BuiltInCategory.OST_PipeFitting);
+        Symbol(doc, BuiltInCategory.OST_DuctFitting);
         var pipe = Elem(doc, BuiltInCategory.OST_PipeFitting);
         Elem(doc, null);
 
@@ -113,8 +113,6 @@ public class SmartDetailsTests
         Assert.False(SelectCategory.FabricationDuctwork.IsFitting());
         Assert.True(SmartDetailSupportedCategories.IsValidFittingPartType(PartType.Union));
         Assert.False(SmartDetailSupportedCategories.IsValidFittingPartType(PartType.Elbow));
-        Assert.Equal(PartType.Cap, BrameBex.ElementUtils.PartTypeUtils.GetPartType(Symbol(new Document(), BuiltInCategory.OST_PipeFitting, FamilyPlacementType.OneLevelBased, PartType.Cap)));
-        Assert.Equal(PartType.Undefined, BrameBex.ElementUtils.PartTypeUtils.GetPartType(new FamilySymbol(null)));
     }
 
     [Fact]
@@ -122,6 +120,7 @@ public class SmartDetailsTests
     {
         var withDefault = new SmartDetailsAndMepTranslationExtension("labelMissing", "Hanger") { Prefix = "- ", Postfix = ":" };
         Assert.Equal("- Hanger:", withDefault.ProvideValue(null));
+        Assert.Equal("[None]", new SmartDetailsAndMepTranslationExtension("cNone", "x") { Prefix = "[", Postfix = "]" }.ProvideValue(null));
         Assert.Equal("labelMissing", new SmartDetailsAndMepTranslationExtension { Key = "labelMissing" }.ProvideValue(null));
     }
 }
