@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using BrameBex.CommonControls.UI.TreeConfiguration.Classes;
 using BrameBex.ElementExtentions.StorageClasses;
 using BrameBex.Revit.FramingExtensions4D.Forms.Converters;
 using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Controllers;
@@ -7,6 +8,7 @@ using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Model.Configurations
 using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.SelectionFilters;
 using BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs;
 using BrameBex.Revit.FramingExtensions4D.UpdateInfoGeometryAppElements;
+using BrameBex.Wpf.Extensions.EventsHandlers.WeakAction;
 using Xunit;
 
 namespace BrameBex.Tests.FramingExtensions4D;
@@ -113,6 +115,44 @@ public class SmartDetailsTests
         Assert.False(SelectCategory.FabricationDuctwork.IsFitting());
         Assert.True(SmartDetailSupportedCategories.IsValidFittingPartType(PartType.Union));
         Assert.False(SmartDetailSupportedCategories.IsValidFittingPartType(PartType.Elbow));
+    }
+
+    [Theory]
+    [InlineData(typeof(LineEndFacesTab), "LineEndFacesTab", "LineBasedEndFacesTree_Tab1_2D_X")]
+    [InlineData(typeof(LineSideFacesTabProvider), "LineSideFacesTab", "LineBasedSideFacesTree_Tab1_2D_X")]
+    [InlineData(typeof(LineTopBottomBasedCopyTab), "LineTopBottomBasedCopyTab", "LineBasedTopBottomFacesTree_Tab1_2D_X")]
+    [InlineData(typeof(LineTopBottomBasedTab), "LineTopBottomBasedTab", "LineBasedTopBottomFacesTree_Tab1_2D_X")]
+    [InlineData(typeof(LineVerticalSideFacesTab), "LineVerticalSideFacesTab", "LineBasedVerticalSideFaces_Tab1_2D_X")]
+    [InlineData(typeof(PointBasedTabProvider), "PointBased", "PointTopBottomFacesTree_Tab1_2D_X")]
+    [InlineData(typeof(PointEndFacesTab), "PointEndFacesTab", "PointEndFacesTree_Tab1_2D_X")]
+    [InlineData(typeof(PointSideFacesTab), "PointSideFacesTab", "PointSideFacesTree_Tab1_2D_X")]
+    public void SmartDetailsTabs_TagAndLocalizedPicture(Type tabType, string tag, string picture)
+    {
+        const string folder = @"pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\Forms\SmartDetails\Resources\Images\Tabs\";
+        using (new CultureScope("en-US"))
+        {
+            var tab = (TreeViewTabProviderBase)Activator.CreateInstance(tabType, null, null, null, null);
+            Assert.Equal(tag, tab.TAG);
+            Assert.Equal(folder + picture + ".png", tab.TabInnerImage);
+        }
+
+        using (new CultureScope("de-DE"))
+        {
+            var tab = (TreeViewTabProviderBase)Activator.CreateInstance(tabType, null, null, null, null);
+            Assert.Equal(folder + picture + "_de.png", tab.TabInnerImage);
+        }
+    }
+
+    [Fact]
+    public void SmartDetailsTab_AddsAndRemovesThroughItsActions_AsItsChecksAllow()
+    {
+        var added = new List<TreeViewTabProviderWithAddRemove>();
+        var add = new WeakAction<TreeViewTabProviderWithAddRemove>(added.Add);
+        var tab = new PointEndFacesTab(add, null, new WeakFunc<bool>(() => true), null);
+        tab.AddTab();
+        Assert.Same(tab, Assert.Single(added));
+        Assert.False(tab.CanRemoveTab);
+        Assert.False(new PointEndFacesTab(add, null, new WeakFunc<bool>(() => false), null).CanAddTab);
     }
 
     [Fact]
