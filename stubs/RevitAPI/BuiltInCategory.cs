@@ -1,4 +1,4 @@
-// Stand-in for the host CAD program's API (not the real one): the built-in categories the code names, with their numbers.
+// Stand-in for the host CAD program's API (not the real one): built-in categories, with the numeric values the code's comments give.
 namespace Autodesk.Revit.DB;
 
 public enum BuiltInCategory
@@ -53,5 +53,6 @@ public enum BuiltInCategory
     OST_CableTrayFitting = -2008126,
     OST_ConduitFitting = -2008128,
     OST_CableTray = -2008130,
-    OST_Conduit = -2008132
+    OST_Conduit = -2008132,
+    OST_FabricationDuctwork = -2008193,
 }
