@@ -54,5 +54,5 @@ public enum BuiltInCategory
     OST_ConduitFitting = -2008128,
     OST_CableTray = -2008130,
     OST_Conduit = -2008132,
-    OST_FabricationDuctwork = -2008193,
+    OST_FabricationDuctwork,
 }
