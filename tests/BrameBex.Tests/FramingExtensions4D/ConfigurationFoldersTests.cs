@@ -1,6 +1,7 @@
 using System.IO;
 using BrameBex.Revit.FramingExtensions4D;
 using BrameBex.Revit.FramingExtensions4D.Classes.Utils;
+using BrameBex.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
 using BrameBex.Utilities;
 using Xunit;
 
@@ -44,7 +45,7 @@ public class ConfigurationFoldersTests : IDisposable
     }
 
     [Fact]
-    public void FramingPaths_FollowTheStoredSetting_StoringTheCommonFolderFirst()
+    public void FramingPaths_FollowTheStoredSetting_AndHoldTheDimensionConfigurations()
     {
         var common = Path.Combine(ToolFolder, "Common Settings");
         Assert.Equal(Path.Combine(common, "Shop Drawing Configurations", "Dimensioning Configurations", "Framing"),
@@ -53,6 +54,13 @@ public class ConfigurationFoldersTests : IDisposable
 
         FramingConfigurationPathConfigUtils.SetPath(FramingConfigurationPathConfigUtils.GetPathSettingsOld(), _temp);
         Assert.Equal(_temp, ConfigurationRepositoryPathUtils.GetPathToCommonToolFolder());
+
+        var dimensioning = ConfigurationRepositoryPathUtils.GetPathToFrameDimensioningConfigurationsMainFolder();
+        Directory.CreateDirectory(dimensioning);
+        File.WriteAllText(Path.Combine(dimensioning, "Walls.xml"), "");
+        var viewModel = new DimensionConfigurationMainViewModel();
+        viewModel.Load();
+        Assert.Equal(["Walls"], viewModel.Configurations);
 
         ConfigurationRepositoryPathUtils.DeleteDefaultFramingConfigurationsFolder();
         Assert.False(Directory.Exists(common));

@@ -50,14 +50,4 @@ public class DimensioningTests
 
         Assert.True(result);
     }
-
-    [Fact]
-    public void DimensionConfiguration_Load_ListsTheLoadedConfigurations()
-    {
-        var viewModel = new DimensionConfigurationMainViewModel(() => ["Walls", "Floors"]);
-
-        viewModel.Load();
-
-        Assert.Equal(["Walls", "Floors"], viewModel.Configurations);
-    }
 }

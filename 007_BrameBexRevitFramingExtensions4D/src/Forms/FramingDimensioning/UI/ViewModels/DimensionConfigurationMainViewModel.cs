@@ -1,4 +1,6 @@
 using System.Collections.ObjectModel;
+using System.IO;
+using BrameBex.Revit.FramingExtensions4D.Classes.Utils;
 using BrameBex.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Base;
 
 namespace BrameBex.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
@@ -6,15 +8,24 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewMo
 /// <summary>
 /// View model of the dimension configurations window; its view calls Load once it has loaded.
 /// </summary>
-public class DimensionConfigurationMainViewModel(Func<IEnumerable<string>> loadConfigurations) : ViewModelBaseForDetails
+public class DimensionConfigurationMainViewModel : ViewModelBaseForDetails
 {
     public ObservableCollection<string> Configurations { get; } = [];
 
+    /// <summary>
+    /// Lists the configurations stored in the dimensioning configurations folder, by name.
+    /// </summary>
     public void Load()
     {
-        foreach (var configuration in loadConfigurations())
+        var folder = ConfigurationRepositoryPathUtils.GetPathToFrameDimensioningConfigurationsMainFolder();
+        if (!Directory.Exists(folder))
         {
-            Configurations.Add(configuration);
+            return;
+        }
+
+        foreach (var file in Directory.GetFiles(folder, "*.xml").OrderBy(f => f))
+        {
+            Configurations.Add(Path.GetFileNameWithoutExtension(file));
         }
     }
 }
