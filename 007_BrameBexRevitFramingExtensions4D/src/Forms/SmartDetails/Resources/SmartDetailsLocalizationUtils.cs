@@ -1,4 +1,4 @@
-using Ac.Mui;
+using BrameBex.Revit.FramingExtensions4D.Classes.Utils;
 
 namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Resources
 {
@@ -9,7 +9,7 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Resources
         /// </summary>
         public static string GetString(string key, string defaultValue)
         {
-            return Localization.GetString(typeof(SmartDetailsLocalizationUtils).Assembly, key, defaultValue);
+            return FramingLocalizationUtils.GetString(key, defaultValue);
         }
     }
 }
