@@ -3,8 +3,8 @@ namespace Autodesk.Revit.DB
 {
     public class HostObjAttributes(Document document) : ElementType(document)
     {
-        /// <summary>The stand-in renders nothing, so there is no preview image.</summary>
-        public System.Drawing.Bitmap GetPreviewImage(System.Drawing.Size size) => null;
+        /// <summary>The stand-in renders nothing: the preview is a blank bitmap of the asked size.</summary>
+        public System.Drawing.Bitmap GetPreviewImage(System.Drawing.Size size) => new(size.Width, size.Height);
     }
 
     public class WallType(Document document) : HostObjAttributes(document)

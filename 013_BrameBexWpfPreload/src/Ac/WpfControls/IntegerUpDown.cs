@@ -1,7 +1,8 @@
 namespace Ac.WpfControls;
 
 /// <summary>
-/// An up-down box for a whole number.
+/// A class of the suite's other libraries (its whole-number up-down box) that the preloader
+/// constructs. It holds no members, because nothing here calls any.
 /// </summary>
 public class IntegerUpDown
 {

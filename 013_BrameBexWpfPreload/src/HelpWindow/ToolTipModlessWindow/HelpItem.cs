@@ -1,7 +1,8 @@
 namespace BrameBex.HelpWindow.ToolTipModlessWindow;
 
 /// <summary>
-/// One item of the modeless help window.
+/// A class of the suite's other libraries (its help window's item) that the preloader constructs.
+/// It holds no members, because nothing here calls any.
 /// </summary>
 public class HelpItem
 {

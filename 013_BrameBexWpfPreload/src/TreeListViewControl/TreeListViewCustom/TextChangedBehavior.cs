@@ -1,7 +1,8 @@
 namespace BrameBex.TreeListViewControl.TreeListViewCustom;
 
 /// <summary>
-/// The tree list view's behaviour on a text change.
+/// A class of the suite's other libraries (its tree list view's text-changed behaviour) that the
+/// preloader constructs. It holds no members, because nothing here calls any.
 /// </summary>
 public class TextChangedBehavior
 {

@@ -1,7 +1,8 @@
 namespace BrameBex.Wpf.Common;
 
 /// <summary>
-/// Constructed by the preloader so that the common WPF classes load before the first window.
+/// A class of the suite's other libraries (its common WPF classes' preload class) that the
+/// preloader constructs. It holds no members, because nothing here calls any.
 /// </summary>
 public class Preload
 {

@@ -1,6 +1,7 @@
 using System.Windows;
 using BrameBex.Revit.FramingExtensions4D.Classes.Utils;
 using Prism.Mvvm;
+using System.ComponentModel.DataAnnotations;
 
 namespace BrameBex.Revit.FramingExtensions4D.Classes.CNC.ExportConfig
 {

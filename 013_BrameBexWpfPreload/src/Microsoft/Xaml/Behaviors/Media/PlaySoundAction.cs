@@ -1,7 +1,8 @@
 namespace BrameBex.Microsoft.Xaml.Behaviors.Media;
 
 /// <summary>
-/// An action that plays a sound.
+/// A class of the suite's other libraries (its sound action) that the preloader constructs. It
+/// holds no members, because nothing here calls any.
 /// </summary>
 public class PlaySoundAction
 {
