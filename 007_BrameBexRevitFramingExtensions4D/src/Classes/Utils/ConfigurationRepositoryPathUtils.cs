@@ -152,6 +152,11 @@ public static class ConfigurationRepositoryPathUtils
             , "Dimensioning Configurations", GLOBAL_PARAMETERS.CONF_PREFIX);
     }
 
+    public static string GetPathToSmartDetailsConfigurationsMainFolder()
+    {
+        return System.IO.Path.Combine(GetPathToCommonToolFolder(), "Smart Details Configurations", GLOBAL_PARAMETERS.CONF_PREFIX);
+    }
+
     public static string GetOrCreatePathToSelectionFiltersConfigurations()
     {
         string dir = Path.Combine(GetPathToCommonToolFolder(), "Selection Filters Configurations");
