@@ -10,4 +10,6 @@ public partial class MultiSelectOkCancelWindow : Window
         // InitializeComponent builds the XAML-defined window content; without it nothing is shown.
         InitializeComponent();
     }
+
+    private void OnOkClick(object sender, RoutedEventArgs e) => DialogResult = true;
 }
