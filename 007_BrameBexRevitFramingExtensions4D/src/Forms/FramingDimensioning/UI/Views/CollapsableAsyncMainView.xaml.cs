@@ -53,8 +53,8 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
         public CollapsableAsyncMainView(AsyncMainViewModel viewModel, string? title = null)
         {
-            // Kept so that expanding can restore the title after collapsing has cleared it.
-            _title = title;
+            // Shown from the start, and kept for expanding to restore after collapsing clears it.
+            Title = _title = title ?? string.Empty;
             Preloader.Load();
             InitializeComponent();
             DataContext = viewModel;
