@@ -115,6 +115,7 @@ public class FramingTests
         var calculator = new VerticalFreeNoggingCalculator(host, frame);
 
         Assert.Equal(new[] { "s1", "s2", "s3" }, calculator.GetMainFrameLines(true).Select(l => l.SegmentUid));
+        Assert.True(info.Settings.OpeningSettings.DontTakeBuildInPlace);
         Assert.Empty(calculator.GetMainFrameLines(false));
 
         host.MainFrame = new TotalFrame { Members = { Member(5) } };

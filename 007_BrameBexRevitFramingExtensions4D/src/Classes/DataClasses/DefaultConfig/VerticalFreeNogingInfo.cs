@@ -14,6 +14,11 @@ public class VerticalFreeNogingInfo
 public class FrameMembersFetchSettings
 {
     public OpeningsFetchSettings OpeningSettings { get; set; } = new();
+
+    public FrameMembersFetchSettings Copy()
+    {
+        return new() { OpeningSettings = { DontTakeBuildInPlace = OpeningSettings.DontTakeBuildInPlace } };
+    }
 }
 
 public class OpeningsFetchSettings

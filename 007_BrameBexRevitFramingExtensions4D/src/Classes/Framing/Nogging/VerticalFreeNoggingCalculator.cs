@@ -44,9 +44,10 @@ public class VerticalFreeNoggingCalculator
                 if(_frame.VerticalFreeNoggingManager.Settings.Settings is VerticalFreeNogingInfo settings)
                 {
                     VerticalFreeNogingInfo settings2 = settings;
-                    var fetchSettings = settings2.Settings;
+                    var fetchSettings = settings2.Settings.Copy();
 
-                    // Forces built-in-place openings into the fetch, whatever the stored setting.
+                    // Forces built-in-place openings into the fetch, whatever the stored setting,
+                    // on a copy so the stored setting is kept.
                     fetchSettings.OpeningSettings.DontTakeBuildInPlace = false;
 
                     lines = TotalFrameUtils.GetVerticalLinesAndBeams(frame,_frameHost.Document, null, fetchSettings, true);

@@ -27,9 +27,8 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Model.Configurat
 
         public bool IsValidConfigurationGroup()
         {
-            // Matches on the localized "not assigned" label, so any group with that name also
-            // counts as invalid.
-            return !IsEqualTo(GetNotAssignedItem());
+            // Matches on the not-assigned item's id, whatever the language of its label.
+            return !Equals(GetNotAssignedItem());
         }
 
         public override bool Equals(object obj)

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
@@ -12,6 +13,9 @@ namespace Tallenex.Revit.Framing4D.UI.ViewModels
     /// </summary>
     public class HostObjAttributesInfoExtended : HostObjAttributesInfoBase
     {
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         [System.Xml.Serialization.XmlIgnore]
         public BitmapSource PreviewImage { get; set; }
 
@@ -45,15 +49,24 @@ namespace Tallenex.Revit.Framing4D.UI.ViewModels
             FrameHostType = frameHostType;
             // Revit renders the preview at 256 by 256 and the conversion below scales it to 32 by
             // 32; a null bitmap leaves PreviewImage null.
-            var bitmap = frameHostType.GetPreviewImage(new(256, 256));
+            // The bitmap and its GDI handle are released once the image is copied.
+            using var bitmap = frameHostType.GetPreviewImage(new(256, 256));
 
             if (bitmap is not null)
             {
-                PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(
-                    bitmap.GetHbitmap(),
-                    IntPtr.Zero,
-                    Int32Rect.Empty,
-                    BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                var hBitmap = bitmap.GetHbitmap();
+                try
+                {
+                    PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(
+                        hBitmap,
+                        IntPtr.Zero,
+                        Int32Rect.Empty,
+                        BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                }
+                finally
+                {
+                    DeleteObject(hBitmap);
+                }
             }
         }
     }
