@@ -31,9 +31,8 @@ public static class SmartBrowserMui
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static string GetString(string name, object[] arguments)
 	{
-		// Unlike the overload above, this uses the caller's assembly catalog. NoInlining keeps
-		// this frame, so the assembly reported is the direct caller's and not one further up.
-		return Localization.GetString(Assembly.GetCallingAssembly(), name, arguments);
+		// Like the overload above, this looks up this assembly's catalog, not the caller's.
+		return Localization.GetString(Assembly.GetExecutingAssembly(), name, arguments);
 	}
 	
 	public static void SetControlsText(Control container)

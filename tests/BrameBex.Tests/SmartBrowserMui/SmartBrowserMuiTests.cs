@@ -14,9 +14,11 @@ public class SmartBrowserMuiTests
     }
 
     [Fact]
-    public void GetString_WithArguments_FormatsTheCallersCatalogText()
+    public void GetString_WithArguments_FormatsThisAssemblysCatalogTextElseTheName()
     {
-        Assert.Equal("2 of 5", BrameBex.SmartBrowser.Mui.SmartBrowserMui.GetString("labelCount", new object[] { 2, 5 }));
+        Assert.Equal("2 of 5", BrameBex.SmartBrowser.Mui.SmartBrowserMui.GetString("{0} of {1}", new object[] { 2, 5 }));
+        // labelCount is in the calling (test) assembly's catalog, which is not the one read.
+        Assert.Equal("labelCount", BrameBex.SmartBrowser.Mui.SmartBrowserMui.GetString("labelCount", new object[] { 2, 5 }));
     }
 
     [Fact]
