@@ -49,7 +49,7 @@ namespace BrameBex.Revit.FramingExtensions4D
 
             // Shares the file name TabTemplates.xaml with the PartConfiguration one but comes from
             // a different folder; both are merged.
-            ResourceDictionary rerunature = new()
+            ResourceDictionary dimensioningTabTemplates = new()
             {
                 Source = new("pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Forms\\FramingDimensioning\\UI\\Resources\\TemplateResources\\TabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
@@ -58,7 +58,7 @@ namespace BrameBex.Revit.FramingExtensions4D
             {
                 Source = new("pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Classes\\CNC\\MarkingConfig\\Templates.xaml", UriKind.RelativeOrAbsolute)
             };
-            ResourceDictionary assemblyManager2 = new()
+            ResourceDictionary numberingSetupTabTemplates = new()
             {
                 Source = new("pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Classes\\Mark\\NumberingSetup\\View\\NumberingSetupTabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
@@ -72,9 +72,9 @@ namespace BrameBex.Revit.FramingExtensions4D
             window.Resources.MergedDictionaries.Add(tabTemplate);
             window.Resources.MergedDictionaries.Add(customFramingJoin);
             window.Resources.MergedDictionaries.Add(hipValleyTemplates);
-            window.Resources.MergedDictionaries.Add(rerunature);
+            window.Resources.MergedDictionaries.Add(dimensioningTabTemplates);
             window.Resources.MergedDictionaries.Add(markingTemplates);
-            window.Resources.MergedDictionaries.Add(assemblyManager2);
+            window.Resources.MergedDictionaries.Add(numberingSetupTabTemplates);
         }
 
         /// <summary>

@@ -12,7 +12,6 @@ public static class Preloader
         new BrameBex.Wpf.Styles.WpfStylesPreload();
         new BrameBex.Wpf.Controls.Preload();
         new BrameBex.Wpf.Common.Preload();
-        // Ac is left as named.
         new Ac.WpfControls.IntegerUpDown();
         new BrameBex.TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
         new BrameBex.HelpWindow.ToolTipModlessWindow.HelpItem();

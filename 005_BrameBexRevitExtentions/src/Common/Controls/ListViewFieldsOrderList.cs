@@ -65,9 +65,9 @@ namespace BrameBex.Revit.Extentions.Common.Controls
         /// Orders entries by defaultIndex alone, so sorting with this comparer restores the default
         /// order regardless of currentIndex. A null entry throws here.
         /// </summary>
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass first, ListViewFieldsOrderListClass second)
         {
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return first.defaultIndex.CompareTo(second.defaultIndex);
         }
     }
 }

@@ -27,9 +27,9 @@ namespace BrameBex.Revit.FramingExtensions4D.Classes.CNC.ExportConfig
 
     public static class MarkingLayerTypeUtils
     {
-        public static string GetCaption(this MarkingLayerType offsetType)
+        public static string GetCaption(this MarkingLayerType layerType)
         {
-            switch (offsetType)
+            switch (layerType)
             {
                 case MarkingLayerType.VerticalNailers_Nr1:
                     // The second argument is the text used by the lookup under this key when no
@@ -48,9 +48,9 @@ namespace BrameBex.Revit.FramingExtensions4D.Classes.CNC.ExportConfig
         /// <summary>
         /// Mirrors the membrane offset numbering: known layers give "1" or "2", anything else "-".
         /// </summary>
-        public static string GetPossition(this MarkingLayerType offsetType)
+        public static string GetPossition(this MarkingLayerType layerType)
         {
-            switch (offsetType)
+            switch (layerType)
             {
                 case MarkingLayerType.VerticalNailers_Nr1: return 1.ToString();
                 case MarkingLayerType.HorizontalNailers_Nr2: return 2.ToString();

@@ -12,9 +12,9 @@ namespace BrameBex.Revit.FramingExtensions4D.Classes.CNC.ExportConfig
         /// Localized caption for a trim type. The first argument of each lookup is the resource key
         /// and the second is the English default.
         /// </summary>
-        public static string GetCaption(this SidingTrimmingType offsetType)
+        public static string GetCaption(this SidingTrimmingType trimmingType)
         {
-            switch (offsetType)
+            switch (trimmingType)
             {
                 case SidingTrimmingType.OpeningTopEdge_Nr1:
                     return FramingLocalizationUtils.GetString("globalCaptionCncOpeningTopEdge_Nr1", "Opening Top Edge");
@@ -51,9 +51,9 @@ namespace BrameBex.Revit.FramingExtensions4D.Classes.CNC.ExportConfig
         /// share "2". The horizontal panel ends have no number and fall to "-", as does any value
         /// not listed.
         /// </summary>
-        public static string GetPosition(this SidingTrimmingType offsetType)
+        public static string GetPosition(this SidingTrimmingType trimmingType)
         {
-            switch (offsetType)
+            switch (trimmingType)
             {
                 case SidingTrimmingType.OpeningTopEdge_Nr1:
                     return "1";

@@ -54,11 +54,9 @@ namespace BrameBex.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
 
         public bool IsEqaulTo(OpeningModel.Configurations.LayeredTypes.SerializedType commonTypeInfo)
         {
-            // Casting to object makes this a plain reference null check that no == overload on
-            // SerializedType can change.
-            return (object)commonTypeInfo != null && (commonTypeInfo.TypeName == TypeName
-                                                      && commonTypeInfo.TypeFamilyName == TypeFamilyName
-                                                      && commonTypeInfo.TypeUID == TypeUID);
+            return commonTypeInfo != null && (commonTypeInfo.TypeName == TypeName
+                                              && commonTypeInfo.TypeFamilyName == TypeFamilyName
+                                              && commonTypeInfo.TypeUID == TypeUID);
         }
     }
 }

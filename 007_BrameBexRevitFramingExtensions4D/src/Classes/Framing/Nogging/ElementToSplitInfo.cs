@@ -14,7 +14,7 @@ namespace BrameBex.Revit.FramingExtensions4D.Classes.Framing.Nogging
         /// Stud type defaults to StudType.INVALID, and CustomItemRepresentingBeam stays null unless
         /// a custom join item is passed, so callers must check it.
         /// </summary>
-        public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, double gap, StudType typeOStud = StudType.INVALID, ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam, typeOStud)
+        public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, double gap, StudType typeOfStud = StudType.INVALID, ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam, typeOfStud)
         {
             CustomItemRepresentingBeam = item;
             Gap = gap;

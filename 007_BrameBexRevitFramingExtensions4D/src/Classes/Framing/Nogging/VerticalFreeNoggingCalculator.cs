@@ -43,8 +43,7 @@ public class VerticalFreeNoggingCalculator
                 // frame.
                 if(_frame.VerticalFreeNoggingManager.Settings.Settings is VerticalFreeNogingInfo settings)
                 {
-                    VerticalFreeNogingInfo settings2 = settings;
-                    var fetchSettings = settings2.Settings.Copy();
+                    var fetchSettings = settings.Settings.Copy();
 
                     // Forces built-in-place openings into the fetch, whatever the stored setting,
                     // on a copy so the stored setting is kept.

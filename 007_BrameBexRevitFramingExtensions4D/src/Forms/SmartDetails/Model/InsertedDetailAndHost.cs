@@ -6,9 +6,9 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.Model {
     /// and its own host data when other details sit on it.
     /// </summary>
     public class InsertedDetailAndHost {
-        public InsertedDetailAndHost(IEInfo detailInfo, SmartDetailHost hostInfoInfo, InsertedSmartDetailsByConfig detailsInsertionGroupInHost, Element detail, SmartDetailHost detailAsHostForOtherDetailsInfo) {
+        public InsertedDetailAndHost(IEInfo detailInfo, SmartDetailHost detailHostInfo, InsertedSmartDetailsByConfig detailsInsertionGroupInHost, Element detail, SmartDetailHost detailAsHostForOtherDetailsInfo) {
             this.DetailInfo = detailInfo;
-            this.DetailHostInfo = hostInfoInfo;
+            this.DetailHostInfo = detailHostInfo;
             this.DetailsInsertionGroupInHost = detailsInsertionGroupInHost;
             this.Detail = detail;
             this.DetailAsHostForOtherDetailsInfo = detailAsHostForOtherDetailsInfo;

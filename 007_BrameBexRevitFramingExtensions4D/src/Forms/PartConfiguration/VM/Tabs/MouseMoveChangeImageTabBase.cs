@@ -62,12 +62,12 @@ public class MouseMoveChangeImageTabBase : TreeViewTabProviderWithAddRemove
     /// </summary>
     private string GetBaseImagePath()
     {
-        string tmp = @"pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images";
+        string imagesFolder = @"pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images";
         // The non-sheathing parts keep their images in their own folder tree, so the prefix to
         // replace differs here.
         if (BaseImagePath.Contains("NonSheathingParts"))
         {
-            tmp =
+            imagesFolder =
                 @"pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\Images";
             // Any host type other than a wall uses the floor image folders, with a metal set for
             // the steel tool and a wood set otherwise.
@@ -75,11 +75,11 @@ public class MouseMoveChangeImageTabBase : TreeViewTabProviderWithAddRemove
             {
                 if (GLOBAL_STATE.IsSteelTool())
                 {
-                    return BaseImagePath.Replace(tmp,
+                    return BaseImagePath.Replace(imagesFolder,
                         "pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\ImagesFloorMetal");
                 }
 
-                return BaseImagePath.Replace(tmp,
+                return BaseImagePath.Replace(imagesFolder,
                     "pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\ImagesFloorWood");
             }
 
@@ -87,7 +87,7 @@ public class MouseMoveChangeImageTabBase : TreeViewTabProviderWithAddRemove
             // falls through and keeps BaseImagePath as it is.
             if (GLOBAL_STATE.IsSteelTool())
             {
-                return BaseImagePath.Replace(tmp,
+                return BaseImagePath.Replace(imagesFolder,
                     "pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\ImagesM");
             }
         }
@@ -97,17 +97,17 @@ public class MouseMoveChangeImageTabBase : TreeViewTabProviderWithAddRemove
             {
                 if (GLOBAL_STATE.IsSteelTool())
                 {
-                    return BaseImagePath.Replace(tmp,
+                    return BaseImagePath.Replace(imagesFolder,
                         "pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\ImagesFloorMetal");
                 }
 
-                return BaseImagePath.Replace(tmp,
+                return BaseImagePath.Replace(imagesFolder,
                     "pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\ImagesFloorWood");
             }
 
             if (GLOBAL_STATE.IsSteelTool())
             {
-                return BaseImagePath.Replace(tmp,
+                return BaseImagePath.Replace(imagesFolder,
                     "pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\ImagesM");
             }
         }

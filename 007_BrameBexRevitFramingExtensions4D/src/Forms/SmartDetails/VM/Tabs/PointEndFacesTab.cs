@@ -22,7 +22,7 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
             WeakFunc<bool> canRemoveTab) : base(addTabAction, removeTabAction, canAddTab, canRemoveTab)
         {
             // TAG is the class name, so renaming the class changes the tag.
-            TAG = $"{nameof(PointEndFacesTab)}";
+            TAG = nameof(PointEndFacesTab);
             // Pack URI into this assembly's Tabs images; the localized provider picks the file
             // name, so each language needs its own image resource.
             TabInnerImage = @"pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\Forms\SmartDetails\Resources\Images\Tabs\" +

@@ -23,10 +23,10 @@ namespace BrameBex.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
             WeakFunc<bool> canRemoveTab) : base(addTabAction, removeTabAction, canAddTab, canRemoveTab)
         {
             // Tag follows the class name through nameof, so a rename changes it.
-            TAG = $"{nameof(PointSideFacesTab)}";
+            TAG = nameof(PointSideFacesTab);
             // Localized image file under the shared Tabs resource folder; a missing language
             // variant leaves the pack URI unresolved.
-            TabInnerImage = $@"pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\Forms\SmartDetails\Resources\Images\Tabs\" +
+            TabInnerImage = @"pack://application:,,,/BrameBex.Revit.FramingExtensions4D;component\Forms\SmartDetails\Resources\Images\Tabs\" +
                            LocalizedFileNameProvider.GetLocalizedFileName("PointSideFacesTree_Tab1_2D_X.png");
         }
     }
