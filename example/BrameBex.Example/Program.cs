@@ -17,10 +17,10 @@ new Wall(doc);
 var radiator = new FamilySymbol(doc);
 var inserted = new FamilyInstance(doc, radiator);
 
-Console.WriteLine($"001 walls in the document: {new ElementsProviderOfType(typeof(Wall)).Provide(doc).Count}");
-Console.WriteLine($"003 cuts collected: {new CutsPrecollectorEmpty().CollectPossibleCuts(null, []).Count}");
-Console.WriteLine($"004 logging type: {LoggingType.SoftError}");
-Console.WriteLine($"005 radiator: {new RadiatorSymbolInfo(radiator, 1200, 800)}; group field: {ListViewFieldsTranslation.TranslateGroupField("Graphics")}");
+Console.WriteLine($"ElementProviders: walls in the document: {new ElementsProviderOfType(typeof(Wall)).Provide(doc).Count}");
+Console.WriteLine($"GeometryAnalyzer: cuts collected: {new CutsPrecollectorEmpty().CollectPossibleCuts(null, []).Count}");
+Console.WriteLine($"LoggingUtility: logging type: {LoggingType.SoftError}");
+Console.WriteLine($"Revit.Extentions: radiator: {new RadiatorSymbolInfo(radiator, 1200, 800)}; group field: {ListViewFieldsTranslation.TranslateGroupField("Graphics")}");
 
 var lines = new[]
 {
@@ -31,17 +31,17 @@ var lines = new[]
 var directions = lines.GroupBy(l => l, new ParallelLinesDirectionEqualityComparer()).Count();
 var measurement = new MeasurementBase { MeasureLine = lines[0] };
 measurement.MoveTo(new XYZ(2, 3, 0));
-Console.WriteLine($"006 directions among {lines.Length} lines: {directions}; measure line moved to {measurement.MeasureLine.GetEndPoint(0)}");
+Console.WriteLine($"Revit.FramingDimensioning: directions among {lines.Length} lines: {directions}; measure line moved to {measurement.MeasureLine.GetEndPoint(0)}");
 
-Console.WriteLine($"009 text: {BrameBex.SmartBrowser.Mui.SmartBrowserMui.GetString("labelExample", "Smart browser")}");
+Console.WriteLine($"SmartBrowser.Mui: text: {BrameBex.SmartBrowser.Mui.SmartBrowserMui.GetString("labelExample", "Smart browser")}");
 
-Console.WriteLine($"008 translated caption: {new BrameBex.Wpf.Controls.Converters.TranslateExtension("labelExample", "Framing") { Postfix = ":", ToUpper = true }.ProvideValue(null)}");
+Console.WriteLine($"Wpf.Controls: translated caption: {new BrameBex.Wpf.Controls.Converters.TranslateExtension("labelExample", "Framing") { Postfix = ":", ToUpper = true }.ProvideValue(null)}");
 
-Console.WriteLine($"007 CNC trim caption: {SidingTrimmingType.OpeningTopEdge_Nr1.GetCaption()}, position {SidingTrimmingType.OpeningTopEdge_Nr1.GetPosition()}");
+Console.WriteLine($"Revit.FramingExtensions4D: CNC trim caption: {SidingTrimmingType.OpeningTopEdge_Nr1.GetCaption()}, position {SidingTrimmingType.OpeningTopEdge_Nr1.GetPosition()}");
 
 var data = new InsertedElementData();
 data.AddItem(wall, inserted);
 data.Delete(inserted);
-Console.WriteLine($"012 inserted items after deleting: {data.Items.Count}");
+Console.WriteLine($"ElementExtentions.Storage: inserted items after deleting: {data.Items.Count}");
 
-Console.WriteLine($"015 lines equal: {new LineComparer().Equals(lines[0], Line.CreateBound(XYZ.Zero, new XYZ(10, 0, 0)))}");
+Console.WriteLine($"Geometry: lines equal: {new LineComparer().Equals(lines[0], Line.CreateBound(XYZ.Zero, new XYZ(10, 0, 0)))}");
